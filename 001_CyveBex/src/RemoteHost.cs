@@ -183,7 +183,7 @@ namespace CyveBex
             activitySettings.SessionSettings.SessionID = presentationSettings.SessionID;
             activitySettings.SessionSettings.ShowLoginScreen = presentationSettings.ShowLoginScreen;
             activitySettings.SessionSettings.ShowToolbar = presentationSettings.ShowLorvatorToolbar;
-            activitySettings.SessionSettings.TimerSettings = presentationSettings.TimerSettings;
+            activitySettings.SessionSettings.TimerSettings = (TimerType)presentationSettings.TimerSettings;
             // The native flag is numeric, and any nonzero value turns feedback on.
             activitySettings.SessionSettings.UseFeedback = (presentationSettings.UseFeedback != 0);
             activitySettings.SessionSettings.UseGlobalPoints = presentationSettings.UseGlobalPoints;
@@ -240,7 +240,7 @@ namespace CyveBex
                 case QZParticipantListType.ExistingParticipantList:
                     return ParticipantListType.ExistingParticipants;
                 case QZParticipantListType.AnonymousParticipantList:
-                    return ParticipantListType.Anonymous;
+                    return ParticipantListType.AnonymousResponse;
                 case QZParticipantListType.SelfFormingParticipantList:
                     return ParticipantListType.SelfForming;
                 default:
@@ -277,7 +277,7 @@ namespace CyveBex
             var ccsQuestion = new Lorvator.Data.Question();
             // Answer choices are always coded with upper-case letter bullets.
             var questionCode = QZQuestionTypeDefines.CodeForQuestionType(macPosedQuestion.QuestionType, QZBulletType.UpperAlpha);
-            ccsQuestion.Type = questionCode;
+            ccsQuestion.Type = (QuestionType)questionCode;
             ccsQuestion.Points = (int)macPosedQuestion.Points;
             ccsQuestion.QuestionID = (int)macPosedQuestion.QuestionID;
             // The question ID also serves as the slide number, so participant answers come back
@@ -312,7 +312,7 @@ namespace CyveBex
             var macPosedQuestion = new QZPosedQuestion(NSKeyedUnarchiver.UnarchiveObject(posedQuestionData).Handle);
             var ccsQuestion = new Lorvator.Data.Question();
             var questionCode = QZQuestionTypeDefines.CodeForQuestionType(macPosedQuestion.QuestionType, QZBulletType.UpperAlpha);
-            ccsQuestion.Type = questionCode;
+            ccsQuestion.Type = (QuestionType)questionCode;
             ccsQuestion.Points = (int)macPosedQuestion.Points;
             ccsQuestion.QuestionID = (int)macPosedQuestion.QuestionID;
             ccsQuestion.SlideNumber = (int)macPosedQuestion.QuestionID;
