@@ -245,7 +245,7 @@ namespace CyveBex
                     return ParticipantListType.SelfForming;
                 default:
                     Console.WriteLine("Unhandled participant list type: {0}. Defaulting to Anonymous.", macParticipantListType);
-                    return ParticipantListType.Anonymous;
+                    return ParticipantListType.AnonymousResponse;
             }
         }
 
