@@ -8,6 +8,7 @@ using System.ComponentModel;
 namespace CyveBex
 {
 	#region Protocols
+#if false // a repeat of IIQZBaseProtocol, built from IQZBaseProtocol.cs
 
 	/// <summary>
 	/// Binds the native IQZBaseProtocol so a native object conforming to it can be driven from C#.
@@ -137,6 +138,7 @@ namespace CyveBex
 		[Export("setSessionType:")]
 		byte SessionType { set; }
 	}
+#endif
 	#endregion
 
 	#region Class

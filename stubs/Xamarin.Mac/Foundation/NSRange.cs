@@ -1,0 +1,12 @@
+// Stands in for Foundation's NSRange (Xamarin.Mac): a location and a length.
+using System;
+
+namespace Foundation
+{
+	public struct NSRange
+	{
+		public nint Location;
+		public nint Length;
+		public NSRange (nint start, nint len) { Location = start; Length = len; }
+	}
+}
