@@ -10,3 +10,13 @@ namespace Foundation
 		public NSRange (nint start, nint len) { Location = start; Length = len; }
 	}
 }
+
+namespace Foundation
+{
+	public enum NSComparisonResult : long
+	{
+		Ascending = -1,
+		Same = 0,
+		Descending = 1,
+	}
+}

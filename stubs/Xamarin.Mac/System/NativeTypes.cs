@@ -8,7 +8,7 @@ namespace System
 		public nint (long value) { v = value; }
 		public static implicit operator nint (int value) => new nint (value);
 		public static implicit operator nint (long value) => new nint (value);
-		public static explicit operator nint (IntPtr value) => new nint ((long) value);
+		public static implicit operator nint (IntPtr value) => new nint ((long) value);
 		public static implicit operator long (nint value) => value.v;
 		public static explicit operator int (nint value) => (int) value.v;
 		public static explicit operator uint (nint value) => (uint) value.v;
@@ -16,7 +16,7 @@ namespace System
 		public static explicit operator ushort (nint value) => (ushort) value.v;
 		public static explicit operator byte (nint value) => (byte) value.v;
 		public static explicit operator sbyte (nint value) => (sbyte) value.v;
-		public static explicit operator IntPtr (nint value) => new IntPtr (value.v);
+		public static implicit operator IntPtr (nint value) => new IntPtr (value.v);
 		public static explicit operator nuint (nint value) => new nuint ((ulong) value.v);
 		public static nint operator + (nint a, nint b) => new nint (a.v + b.v);
 		public static nint operator - (nint a, nint b) => new nint (a.v - b.v);
