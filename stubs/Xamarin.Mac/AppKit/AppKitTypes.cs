@@ -2,6 +2,7 @@
 // constructors and only the members the project's files use.
 using System;
 using Foundation;
+using ObjCRuntime;
 
 namespace AppKit
 {
@@ -10,6 +11,7 @@ namespace AppKit
 		public NSResponder () { }
 		protected NSResponder (NSObjectFlag t) : base (t) { }
 		protected internal NSResponder (IntPtr handle) : base (handle) { }
+		public virtual NSMenu Menu { get; set; }
 	}
 
 	public class NSView : NSResponder
@@ -17,6 +19,8 @@ namespace AppKit
 		public NSView () { }
 		protected NSView (NSObjectFlag t) : base (t) { }
 		protected internal NSView (IntPtr handle) : base (handle) { }
+		public virtual string Identifier { get; set; }
+		public virtual nint Tag => -1;
 	}
 
 	public class NSControl : NSView
@@ -45,6 +49,8 @@ namespace AppKit
 		public NSWindow () { }
 		protected NSWindow (NSObjectFlag t) : base (t) { }
 		protected internal NSWindow (IntPtr handle) : base (handle) { }
+		public virtual bool CanBecomeKeyWindow => true;
+		public virtual bool CanBecomeMainWindow => true;
 	}
 
 	public class NSPanel : NSWindow
@@ -241,5 +247,28 @@ namespace AppKit
 		public NSTextContainer () { }
 		protected NSTextContainer (NSObjectFlag t) : base (t) { }
 		protected internal NSTextContainer (IntPtr handle) : base (handle) { }
+	}
+
+	public enum NSWindowOrderingMode : long
+	{
+		Below = -1,
+		Out = 0,
+		Above = 1,
+	}
+
+	public interface INSWindowDelegate : INativeObject, IDisposable
+	{
+	}
+
+	public interface INSToolbarDelegate : INativeObject, IDisposable
+	{
+	}
+
+	public interface INSOutlineViewDataSource : INativeObject, IDisposable
+	{
+	}
+
+	public interface INSOutlineViewDelegate : INativeObject, IDisposable
+	{
 	}
 }

@@ -171,4 +171,10 @@ namespace Foundation
 	{
 		NSObject Copy (NSZone zone);
 	}
+
+	[Flags]
+	public enum NSDataWritingOptions : ulong
+	{
+		Atomic = 1,
+	}
 }

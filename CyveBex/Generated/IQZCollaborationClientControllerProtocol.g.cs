@@ -1,0 +1,13 @@
+// Generated protocol interface for the native QZCollaborationClientControllerProtocol (members: 001_CyveBex/src/ServerSession.g.cs). The project's
+// files call no member through the interface: it only types the objects that conform.
+using System;
+using Foundation;
+using ObjCRuntime;
+
+namespace CyveBex
+{
+	[Protocol (Name = "QZCollaborationClientControllerProtocol")]
+	public interface IQZCollaborationClientControllerProtocol : INativeObject, IDisposable
+	{
+	}
+}
