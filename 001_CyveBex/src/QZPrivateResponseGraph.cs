@@ -8,7 +8,7 @@ namespace CyveBex
 	/// Each Export string must match the native selector exactly, or the call fails at runtime.
 	/// </summary>
 	[BaseType ( typeof ( NSObject )) ]
-	public interface QZPrivateResponseGraph
+	interface QZPrivateResponseGraph
 	{
 		[Export ( "addGivenAnswer:" )]
 		void AddGivenAnswer (string anAnswer);

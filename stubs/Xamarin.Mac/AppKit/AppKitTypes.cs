@@ -249,6 +249,20 @@ namespace AppKit
 		protected internal NSTextContainer (IntPtr handle) : base (handle) { }
 	}
 
+	public class NSTabViewItem : NSObject
+	{
+		public NSTabViewItem () { }
+		protected NSTabViewItem (NSObjectFlag t) : base (t) { }
+		protected internal NSTabViewItem (IntPtr handle) : base (handle) { }
+	}
+
+	public class NSProgressIndicator : NSView
+	{
+		public NSProgressIndicator () { }
+		protected NSProgressIndicator (NSObjectFlag t) : base (t) { }
+		protected internal NSProgressIndicator (IntPtr handle) : base (handle) { }
+	}
+
 	public enum NSWindowOrderingMode : long
 	{
 		Below = -1,

@@ -162,6 +162,13 @@ namespace Foundation
 		protected internal NSMutableAttributedString (IntPtr handle) : base (handle) { }
 	}
 
+	public class NSEnumerator : NSObject
+	{
+		public NSEnumerator () { }
+		protected NSEnumerator (NSObjectFlag t) : base (t) { }
+		protected internal NSEnumerator (IntPtr handle) : base (handle) { }
+	}
+
 	public interface INSCoding : INativeObject, IDisposable
 	{
 		void EncodeTo (NSCoder encoder);

@@ -112,7 +112,7 @@ namespace ObjCRuntime
 		public BindingImplOptions Options { get; }
 	}
 
-	[AttributeUsage (AttributeTargets.Constructor)]
+	[AttributeUsage (AttributeTargets.Constructor | AttributeTargets.Method)]
 	public sealed class DesignatedInitializerAttribute : Attribute
 	{
 	}
