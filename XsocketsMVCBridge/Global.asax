@@ -1,0 +1,1 @@
+<%@ Application Inherits="XsocketsMVCBridge.MvcApplication" Language="C#" %>
