@@ -1,6 +1,7 @@
 using System.Web;
 using System.Web.Http;
 using System.Web.Mvc;
+using XsocketsMVCBridge.App_Start;
 
 namespace XsocketsMVCBridge
 {
@@ -12,6 +13,7 @@ namespace XsocketsMVCBridge
             WebApiConfig.Register(GlobalConfiguration.Configuration);
             FilterConfig.RegisterGlobalFilters(GlobalFilters.Filters);
             ControllerBuilder.Current.SetControllerFactory(new AppControllerFactoryOverride());
+            XSocketsWebBootstrapper.Start();
         }
     }
 }
