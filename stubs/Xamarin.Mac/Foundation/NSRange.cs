@@ -1,4 +1,4 @@
-// Stands in for Foundation's NSRange (Xamarin.Mac): a location and a length.
+// Stands in for Foundation's NSRange and NSComparisonResult (Xamarin.Mac): plain values.
 using System;
 
 namespace Foundation

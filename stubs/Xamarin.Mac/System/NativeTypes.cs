@@ -8,6 +8,7 @@ namespace System
 		public nint (long value) { v = value; }
 		public static implicit operator nint (int value) => new nint (value);
 		public static implicit operator nint (long value) => new nint (value);
+		// Both ways implicit: the bindings keep selector handles (IntPtr) in nint fields and pass them on.
 		public static implicit operator nint (IntPtr value) => new nint ((long) value);
 		public static implicit operator long (nint value) => value.v;
 		public static explicit operator int (nint value) => (int) value.v;
