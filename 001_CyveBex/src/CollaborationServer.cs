@@ -90,13 +90,14 @@ namespace CyveBex
         }
 
         /// <summary>
-        /// This is the only place the log writer is closed. It runs at finalization, not at Stop.
+        /// This is the only place the log writer is closed. It runs at finalization, not at Stop,
+        /// so its file stream may have been finalized first and be closed already.
         /// </summary>
         ~CollaborationServer()
         {
             if (webserverProcessOutputwriter != null)
             {
-                webserverProcessOutputwriter.Close();
+                try { webserverProcessOutputwriter.Close(); } catch (ObjectDisposedException) { }
             }
         }
 

@@ -47,6 +47,7 @@ namespace CyveBex
         static void Main(string[] args)
         {
             NSApplication.Init ();
+            NSApplication.SharedApplication.Delegate = new AppDelegate();
             NSApplication.Main(args);
         }
     }

@@ -85,10 +85,16 @@ namespace CyveBex
             }
         }
 
+        public RemoteHost (CollaborationServer collaborationServer)
+        {
+            CollaborationServer = collaborationServer;
+            CommunicationsServer = collaborationServer.CommunicationsServer;
+        }
+
         ~RemoteHost ()
         {
-            clientConnection.Invalidate();
-            clientConnection.Dispose();
+            clientConnection?.Invalidate();
+            clientConnection?.Dispose();
             RemoveCommunicationServerEvents();
         }
 

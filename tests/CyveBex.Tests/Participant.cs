@@ -42,9 +42,14 @@ sealed class Participant : IDisposable
 
     public static Participant Ready(XSocketsServer server, string query = "")
     {
+        return Ready(server.Port, query);
+    }
+
+    public static Participant Ready(int port, string query = "")
+    {
         string address = XSocketsServer.GetLocalIPAddressInfos()[0].Address;
         var participant = new Participant();
-        participant.socket.ConnectAsync(new Uri("ws://" + address + ":" + server.Port + "/CollaborationController" + query), CancellationToken.None).Wait(5000);
+        participant.socket.ConnectAsync(new Uri("ws://" + address + ":" + port + "/CollaborationController" + query), CancellationToken.None).Wait(5000);
         participant.Send("ClientReady", null);
         return participant;
     }

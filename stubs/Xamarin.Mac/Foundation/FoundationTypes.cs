@@ -55,6 +55,23 @@ namespace Foundation
 		public NSDictionary () { }
 		protected NSDictionary (NSObjectFlag t) : base (t) { }
 		protected internal NSDictionary (IntPtr handle) : base (handle) { }
+
+		readonly System.Collections.Generic.Dictionary<string, object> entries = new System.Collections.Generic.Dictionary<string, object> ();
+
+		public static NSDictionary FromObjectsAndKeys (object [] objects, object [] keys)
+		{
+			var dictionary = new NSDictionary ();
+			for (int i = 0; i < keys.Length; i++)
+				dictionary.entries [keys [i].ToString ()] = objects [i];
+			return dictionary;
+		}
+
+		public NSObject ObjectForKey (NSObject key)
+		{
+			if (!entries.TryGetValue (key.ToString (), out var value) || value == null)
+				return null;
+			return value as NSObject ?? new NSString (value.ToString ());
+		}
 	}
 
 	public class NSMutableDictionary : NSDictionary
@@ -76,6 +93,10 @@ namespace Foundation
 		public NSNumber () { }
 		protected NSNumber (NSObjectFlag t) : base (t) { }
 		protected internal NSNumber (IntPtr handle) : base (handle) { }
+
+		readonly bool boolValue;
+		public NSNumber (bool value) { boolValue = value; }
+		public bool BoolValue => boolValue;
 	}
 
 	public class NSData : NSObject
@@ -125,6 +146,17 @@ namespace Foundation
 		public NSBundle () { }
 		protected NSBundle (NSObjectFlag t) : base (t) { }
 		protected internal NSBundle (IntPtr handle) : base (handle) { }
+
+		/// <summary>The folder of the program's executable.</summary>
+		public static NSBundle MainBundle { get; } = new NSBundle { BundlePath = AppDomain.CurrentDomain.BaseDirectory };
+
+		public string BundlePath { get; private set; }
+
+		/// <summary>The bundle at a folder, or null when the folder does not exist.</summary>
+		public static NSBundle FromPath (string path) => System.IO.Directory.Exists (path) ? new NSBundle { BundlePath = path } : null;
+
+		/// <summary>Native frameworks can't be loaded here.</summary>
+		public bool Load () => false;
 	}
 
 	public class NSCharacterSet : NSObject

@@ -25,6 +25,13 @@ namespace Foundation
 			return new NSObject ();
 		}
 
+		/// <summary>Removes the observations whose handler belongs to the observer.</summary>
+		public void RemoveObserver (NSObject observer)
+		{
+			lock (observers)
+				observers.RemoveAll (o => o.Value.Target == observer);
+		}
+
 		public void PostNotificationName (string aName, NSObject anObject)
 		{
 			var notification = new NSNotification ((NSString) aName, anObject);

@@ -1,6 +1,7 @@
 // Stands in for Xamarin.Mac's Foundation.NSObject. There is no Objective-C runtime here: an object's
 // Handle is only the native pointer it was made with (IntPtr.Zero for managed-only objects).
 using System;
+using System.Reflection;
 using ObjCRuntime;
 
 namespace Foundation
@@ -46,6 +47,22 @@ namespace Foundation
 
 		/// <summary>Objects are kept by the garbage collector here: nothing to mark.</summary>
 		protected void MarkDirty () { }
+
+		/// <summary>Calls the method exported under the selector after the delay, on another thread.</summary>
+		public void PerformSelector (Selector selector, NSObject withObject, double delay)
+		{
+			foreach (var method in GetType ().GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
+				var export = (ExportAttribute) Attribute.GetCustomAttribute (method, typeof (ExportAttribute));
+				if (export != null && export.Selector == selector.Name) {
+					var args = method.GetParameters ().Length == 0 ? null : new object [] { withObject };
+					System.Threading.Tasks.Task.Delay (TimeSpan.FromSeconds (delay)).ContinueWith (t => method.Invoke (this, args));
+					return;
+				}
+			}
+		}
+
+		/// <summary>Objects are kept by the garbage collector here: nothing to release.</summary>
+		public void DangerousRelease () { }
 
 		public void Dispose () { Dispose (true); GC.SuppressFinalize (this); }
 		protected virtual void Dispose (bool disposing) { }

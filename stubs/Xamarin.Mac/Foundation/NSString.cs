@@ -8,6 +8,7 @@ namespace Foundation
 		readonly string value;
 		public NSString (string str) { value = str; }
 		public NSString () { value = string.Empty; }
+		public nint Length => value.Length;
 		protected NSString (NSObjectFlag t) : base (t) { }
 		protected internal NSString (IntPtr handle) : base (handle) { value = FromHandle (handle); }
 
