@@ -73,7 +73,11 @@ public class CollaborationServerTests
         start.EnvironmentVariables["XDG_DATA_DIRS"] = Share;
         using (Process program = Process.Start(start))
         {
+            var output = new System.Collections.Concurrent.BlockingCollection<string>();
+            program.OutputDataReceived += (s, e) => output.Add(e.Data ?? "");
             program.BeginOutputReadLine();
+            string line;
+            while (output.TryTake(out line, 15000) && !line.Contains("xsockets running on")) { }
             Assert.True(WebServerAnswers(webPort, 15000));
             Assert.Contains("Web server Started", File.ReadAllText(Path.Combine(Site, "output.txt")));
             using (Participant p = Participant.Ready(communicationPort))
@@ -83,7 +87,7 @@ public class CollaborationServerTests
             }
 
             Mono.Unix.Native.Syscall.kill(program.Id, Mono.Unix.Native.Signum.SIGTERM);
-            Assert.True(program.WaitForExit(10000));
+            Assert.True(program.WaitForExit(10000), string.Join("\n", output));
             Assert.False(WebServerAnswers(webPort, 0));
         }
     }
@@ -144,6 +148,7 @@ public class CollaborationServerTests
             using (Participant other = Participant.Ready(sockets.Port))
             {
                 other.Expect("StartPresentation");
+                other.Expect("SetLanguage");
                 host.ClearHelpRequests(new[] { (NSString)"", (NSString)Guid.NewGuid().ToString(), (NSString)id });
                 host.PauseQuestion();
                 listed.Expect("ClearHelp");
