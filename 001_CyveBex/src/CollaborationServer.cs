@@ -207,6 +207,7 @@ namespace CyveBex
             catch (Exception e)
             {
                 Console.WriteLine(e.ToString());
+                webServerProcess = null;
                 // Any failure to launch, for example a missing executable, is reported in a
                 // dialog, and startup continues without a web server.
                 MessageBox.Show(e.ToString());
