@@ -228,7 +228,7 @@ namespace CyveBex
 	    void SendAnswerGraph(NSDictionary graphData);
 
 	    // @property (nonatomic) byte sessionType;
-	    [Export("setSessionType:")]
+	    [Export("sessionType")]
 	    byte SessionType { set; }
 
 	    // -(void)setSessionID:(nint)_sessionID sessionType:(byte)_sessionType classSize:(nint)_classSize;
