@@ -46,7 +46,7 @@ namespace CyveBex
         QZCountedString CountedStringHavingString(string aString);
 
         [Export("countedStringsNotHavingString:")]
-        string[] CountedStringsNotHavingString(string aString);
+        QZCountedString[] CountedStringsNotHavingString(string aString);
 
         [Export("removeString:")]
         void RemoveString(string aString);
@@ -74,13 +74,13 @@ namespace CyveBex
         NSObject[] CountedStrings { get; }
 
         [Export("countedStringsSortedByCountInAscendingOrder")]
-        string[] CountedStringsSortedByCountInAscendingOrder { get; }
+        QZCountedString[] CountedStringsSortedByCountInAscendingOrder { get; }
         
         [Export("countedStringsSortedByCountInDescendingOrder")]
-        string[] CountedStringsSortedByCountInDescendingOrder { get; }
+        QZCountedString[] CountedStringsSortedByCountInDescendingOrder { get; }
 
         [Export("countedStringsWithHighestCount")]
-        string[] CountedStringsWithHighestCount { get; }
+        QZCountedString[] CountedStringsWithHighestCount { get; }
 
         /// <summary>
         /// The getter and setter use different selectors, so both must be exported separately.
