@@ -210,7 +210,7 @@ namespace CyveBex
 		nint NumMisspellings { get; set; }
 
 		// -(void)setPoints:(NSInteger)value;
-		[Export ("setPoints:")]
+		[Export ("points")]
 		nint Points { set; }
 
 		// -(NSInteger)precision;
