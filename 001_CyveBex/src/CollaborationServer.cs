@@ -266,17 +266,17 @@ namespace CyveBex
                 {
                     var address = addressInfo.Address;
                     var urlString = "http://" + address + ":" + this.WebServerPort.ToString();
+                    // The suffix goes on every URL. With port 9000 each URL ends in
+                    // ":8080?cp=9000".
+                    if (this.CommunicationsPort != COMMUNICATIONS_PORT_DEFAULT)
+                    {
+                        urlString += "?cp=" + this.CommunicationsPort.ToString();
+                    }
                     if (result.Length > 0)
                     {
                         result.Append(", ");
                     }
                     result.Append(urlString);
-                }
-                // The suffix goes only once, after the last URL. With port 9000 the result ends in
-                // ":8080?cp=9000".
-                if (this.CommunicationsPort != COMMUNICATIONS_PORT_DEFAULT)
-                {
-                    result.Append("?cp=" + this.CommunicationsPort.ToString());
                 }
                 return result.ToString(); 
             }

@@ -128,9 +128,10 @@ public class CollaborationServerTests
     [NetnsFact]
     public void WebServerURLStringNamesTheCommunicationPortOnlyWhenItIsNotTheDefault()
     {
-        string urls = string.Join(", ", XSocketsServer.GetLocalIPAddressInfos().Select(a => "http://" + a.Address + ":9000"));
-        Assert.Equal(urls, ServerWithSite(8081, 9000).WebServerURLString);
-        Assert.Equal(urls + "?cp=9001", ServerWithSite(9001, 9000).WebServerURLString);
+        var addresses = XSocketsServer.GetLocalIPAddressInfos();
+        Assert.True(addresses.Count > 1);
+        Assert.Equal(string.Join(", ", addresses.Select(a => "http://" + a.Address + ":9000")), ServerWithSite(8081, 9000).WebServerURLString);
+        Assert.Equal(string.Join(", ", addresses.Select(a => "http://" + a.Address + ":9000?cp=9001")), ServerWithSite(9001, 9000).WebServerURLString);
     }
 
     [NetnsFact]
