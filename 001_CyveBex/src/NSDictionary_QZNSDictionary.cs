@@ -51,8 +51,7 @@ namespace CyveBex{
 		const string selXmlDescription = "xmlDescription";
 
 		/// <summary>
-		/// The class handle is looked up once, when the type initializes, and is used only by
-		/// UniversallyWritablePermissions.
+		/// The class handle is looked up once, when the type initializes.
 		/// </summary>
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly IntPtr class_ptr = Class.GetHandle ("NSDictionary");
@@ -225,10 +224,9 @@ namespace CyveBex{
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static NSDictionary UniversallyWritablePermissions (this NSDictionary This)
 		{
-			// This message goes to the NSDictionary class object (class_ptr), not to This. The
-			// receiver dictionary is ignored, so every call gets the same class-level result
-			// whatever instance it is called on.
-			return Runtime.GetNSObject<NSDictionary> (ApiDefinitions.Messaging.IntPtr_objc_msgSend (class_ptr, selUniversallyWritablePermissionsHandle));
+			// This message goes to the receiver dictionary (This), so the result reflects the
+			// instance it is called on.
+			return Runtime.GetNSObject<NSDictionary> (ApiDefinitions.Messaging.IntPtr_objc_msgSend (This.Handle, selUniversallyWritablePermissionsHandle));
 		}
 
 		static readonly IntPtr selUnsignedCharForKey_Handle = Selector.GetHandle ("unsignedCharForKey:");
