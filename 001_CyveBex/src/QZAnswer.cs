@@ -218,14 +218,13 @@ namespace CyveBex
 		[Export ("copyWithZone:")]
 		public virtual NSObject Copy (NSZone zone)
 		{
-			if (zone == null)
-				throw new ArgumentNullException ("zone");
+			var zoneHandle = zone == null ? IntPtr.Zero : zone.Handle;
 			if (this.IsDirectBinding) {
 				// GetNSObject wraps the returned copy; a null result from the native side becomes
 				// null here.
-				return ObjCRuntime.Runtime.GetNSObject(ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_, zone.Handle));
+				return ObjCRuntime.Runtime.GetNSObject(ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_, zoneHandle));
 			} else {
-				return ObjCRuntime.Runtime.GetNSObject(ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper_IntPtr (base.SuperHandle, selCopyWithZone_, zone.Handle));
+				return ObjCRuntime.Runtime.GetNSObject(ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper_IntPtr (base.SuperHandle, selCopyWithZone_, zoneHandle));
 			}
 		}
 		#endregion
