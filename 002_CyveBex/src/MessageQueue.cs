@@ -81,16 +81,19 @@ namespace CyveBex
             lock (this.thisLock)
             {
                 this.messages.Clear();
-            }
 
-            // Numbering restarts at 1, so numbers handed out before the clear will be reused.
-            this.nextMessageNumber = 1;
+                // Numbering restarts at 1, so numbers handed out before the clear will be reused.
+                this.nextMessageNumber = 1;
+            }
         }
         #region IEnumerable<Message> Members
 
         public IEnumerator<Message> GetEnumerator()
         {
-            return this.messages.Values.GetEnumerator();
+            lock (this.thisLock)
+            {
+                return this.messages.Values.ToList().GetEnumerator();
+            }
         }
 
         #endregion
@@ -99,7 +102,7 @@ namespace CyveBex
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return this.messages.Values.GetEnumerator();
+            return this.GetEnumerator();
         }
 
         #endregion
