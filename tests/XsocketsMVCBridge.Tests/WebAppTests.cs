@@ -11,7 +11,7 @@ using Xunit;
 public class WebAppTests
 {
     [Fact]
-    public async Task ApiRouteIsLiveInTheHost()
+    public async Task ApiRouteIsLiveAndTheSocketServersListenInTheHost()
     {
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
@@ -35,6 +35,11 @@ public class WebAppTests
                 Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
                 Assert.Contains("No type was found that matches the controller named 'items'",
                     await response.Content.ReadAsStringAsync());
+            }
+            // Application_Start has run: XSocketsWebBootstrapper's servers listen on XSockets' default endpoint.
+            using (var socket = new TcpClient())
+            {
+                socket.Connect(IPAddress.Loopback, 4502);
             }
         }
         finally

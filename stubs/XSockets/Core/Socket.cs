@@ -17,8 +17,9 @@ namespace XSockets.Core.Common.Socket
         event EventHandler<OnErrorArgs> OnError;
         /// <summary>Raised with the new controller of each connection.</summary>
         event EventHandler<OnClientConnectArgs> OnServerClientConnection;
-        /// <summary>Listens on every setting's address and port; the two flags are not used here.</summary>
-        void StartServers(bool flag1, bool flag2, List<IConfigurationSetting> configurationSettings);
+        /// <summary>Listens on every setting's address and port, or on ws://127.0.0.1:4502 without
+        /// settings; the two flags are not used here.</summary>
+        void StartServers(bool flag1 = true, bool flag2 = false, List<IConfigurationSetting> configurationSettings = null);
         void StopServers();
     }
 }

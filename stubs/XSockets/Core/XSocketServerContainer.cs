@@ -11,6 +11,7 @@ using WebSocketSharp.Server;
 using XSockets.Core.Common.Configuration;
 using XSockets.Core.Common.Globals;
 using XSockets.Core.Common.Socket.Event.Arguments;
+using XSockets.Core.Configuration;
 using XSockets.Core.XSocket;
 
 namespace XSockets.Core.Common.Socket
@@ -22,8 +23,11 @@ namespace XSockets.Core.Common.Socket
         public event EventHandler<OnErrorArgs> OnError;
         public event EventHandler<OnClientConnectArgs> OnServerClientConnection;
 
-        public void StartServers(bool flag1, bool flag2, List<IConfigurationSetting> configurationSettings)
+        private const string DefaultEndpoint = "ws://127.0.0.1:4502";
+
+        public void StartServers(bool flag1 = true, bool flag2 = false, List<IConfigurationSetting> configurationSettings = null)
         {
+            configurationSettings = configurationSettings ?? new List<IConfigurationSetting> { new ConfigurationSetting(DefaultEndpoint) };
             List<Type> controllerTypes = AppDomain.CurrentDomain.GetAssemblies().SelectMany(LoadableTypes)
                 .Where(t => t.IsSubclassOf(typeof(XSocketController)) && !t.IsAbstract).ToList();
 

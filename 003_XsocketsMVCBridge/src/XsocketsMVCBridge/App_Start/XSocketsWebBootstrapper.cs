@@ -15,7 +15,7 @@ namespace XsocketsMVCBridge.App_Start
 	{
 		/// <summary>
 		/// Holds the container in a static field so one reference lives for the whole application;
-		/// Start only assigns it.
+		/// Start assigns it and starts its servers.
 		/// </summary>
 		private static IXSocketServerContainer wss;
 
@@ -27,6 +27,7 @@ namespace XsocketsMVCBridge.App_Start
 		    // Composable resolves the exported server container; calling Start again replaces the
 		    // stored reference.
 		    wss = Composable.GetExport<IXSocketServerContainer>();
+		    wss.StartServers();
 		 }
 	}
 }
