@@ -19,7 +19,7 @@ namespace CyveBex
 		/// <summary>
 		/// Write-only; sets the scroll view this one follows.
 		/// </summary>
-		[Export ("setSynchronizedScrollView:")]
+		[Export ("synchronizedScrollView")]
 		NSScrollView SynchronizedScrollView { set; }
 	}
 }
