@@ -62,15 +62,12 @@ namespace CyveBex
 		}
 
 		/// <summary>
-		/// Returns a new native copy wrapped as a managed object; a null zone throws here even
-		/// though the native side may accept nil.
+		/// Returns a new native copy wrapped as a managed object; a null zone is sent as nil.
 		/// </summary>
 		[Export ("copyWithZone:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[Preserve (Conditional = true)]
 		public virtual NSObject Copy(NSZone zone) {
-			if (zone == null)
-				throw new ArgumentNullException ("zone");
 			if (IsDirectBinding) {
 				return Runtime.GetNSObject (ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_Handle, zone == null ? IntPtr.Zero : zone.Handle));
 			} else {

@@ -350,15 +350,13 @@ namespace CyveBex
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual NSObject Copy (NSZone zone)
 		{
-			// The zone is required here even though many callers pass a default zone. A null zone
-			// throws before the copy is attempted.
-			if (zone == null)
-				throw new ArgumentNullException ("zone");
+			// A null zone is sent as nil.
+			var zoneHandle = zone == null ? IntPtr.Zero : zone.Handle;
 
 			if (IsDirectBinding) {
-				return Runtime.GetNSObject (ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_Handle, zone.Handle));
+				return Runtime.GetNSObject (ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_Handle, zoneHandle));
 			} else {
-				return Runtime.GetNSObject (ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selCopyWithZone_Handle, zone.Handle));
+				return Runtime.GetNSObject (ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selCopyWithZone_Handle, zoneHandle));
 			}
 		}
 

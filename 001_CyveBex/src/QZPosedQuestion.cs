@@ -425,20 +425,19 @@ namespace CyveBex {
 		}
 
 		/// <summary>
-		/// The INSCopying entry point. A zone is required here even though modern Objective-C
-		/// ignores zones.
+		/// The INSCopying entry point. A null zone is sent as nil, as modern Objective-C ignores
+		/// zones.
 		/// </summary>
 		[Export ("copyWithZone:")]
 		[BindingImplAttribute(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[Preserve (Conditional = true)]
 		public virtual NSObject Copy (NSZone zone)
 		{
-			if (zone == null)
-				throw new ArgumentNullException ("zone");
+			var zoneHandle = zone == null ? IntPtr.Zero : zone.Handle;
 			if (IsDirectBinding) {
-				return Runtime.GetNSObject<NSObject> (Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_Handle, zone.Handle));
+				return Runtime.GetNSObject<NSObject> (Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_Handle, zoneHandle));
 			} else {
-				return Runtime.GetNSObject<NSObject> (Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selCopyWithZone_Handle, zone.Handle));
+				return Runtime.GetNSObject<NSObject> (Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selCopyWithZone_Handle, zoneHandle));
 			}
 		}
 

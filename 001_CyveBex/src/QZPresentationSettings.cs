@@ -409,16 +409,13 @@ namespace CyveBex
 		[Preserve (Conditional = true)]
 		public virtual NSObject Copy (NSZone zone)
 		{
-			// Checked before the send because zone.Handle would otherwise throw
-			// NullReferenceException.
-			if (zone == null)
-				throw new ArgumentNullException ("zone");
+			var zoneHandle = zone == null ? IntPtr.Zero : zone.Handle;
 			if (IsDirectBinding) {
 				// Returns NSObject, so callers cast to QZPresentationSettings. Whether the copy
 				// shares the dictionaries of the source is decided by the native copyWithZone:.
-				return Runtime.GetNSObject (IntPtr_objc_msgSend_IntPtr (Handle, selCopyWithZone_Handle, zone.Handle));
+				return Runtime.GetNSObject (IntPtr_objc_msgSend_IntPtr (Handle, selCopyWithZone_Handle, zoneHandle));
 			} else {
-				return Runtime.GetNSObject (IntPtr_objc_msgSendSuper_IntPtr (SuperHandle, selCopyWithZone_Handle, zone.Handle));
+				return Runtime.GetNSObject (IntPtr_objc_msgSendSuper_IntPtr (SuperHandle, selCopyWithZone_Handle, zoneHandle));
 			}
 		}
 		

@@ -139,18 +139,17 @@ namespace CyveBex
 
         /// <summary>
         /// Copies through the native copyWithZone: and wraps whatever object comes back. A null
-        /// zone is rejected before any native call.
+        /// zone is sent as nil.
         /// </summary>
         [Export ("copyWithZone:")]
         [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         [Preserve (Conditional=true)]
         public virtual NSObject Copy (NSZone zone) {
-            if (zone == null)
-                throw new ArgumentNullException ("zone");
+            var zoneHandle = zone == null ? IntPtr.Zero : zone.Handle;
             if (IsDirectBinding) {
-                return global::ObjCRuntime.Runtime.GetNSObject (global::ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_Handle, zone.Handle));
+                return global::ObjCRuntime.Runtime.GetNSObject (global::ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_Handle, zoneHandle));
             } else {
-                return global::ObjCRuntime.Runtime.GetNSObject (global::ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selCopyWithZone_Handle, zone.Handle));
+                return global::ObjCRuntime.Runtime.GetNSObject (global::ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selCopyWithZone_Handle, zoneHandle));
             }
         }
 

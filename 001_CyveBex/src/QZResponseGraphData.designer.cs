@@ -106,12 +106,11 @@ namespace CyveBex
 		[Preserve (Conditional = true)]
 		public virtual NSObject Copy (NSZone zone)
 		{
-			if (zone == null)
-				throw new ArgumentNullException ("zone");
+			var zoneHandle = zone == null ? IntPtr.Zero : zone.Handle;
 			if (IsDirectBinding) {
-				return Runtime.GetNSObject (global::ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_Handle, zone.Handle));
+				return Runtime.GetNSObject (global::ApiDefinitions.Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, selCopyWithZone_Handle, zoneHandle));
 			} else {
-				return Runtime.GetNSObject (global::ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selCopyWithZone_Handle, zone.Handle));
+				return Runtime.GetNSObject (global::ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, selCopyWithZone_Handle, zoneHandle));
 			}
 		}
 
