@@ -100,9 +100,9 @@ namespace CyveBex {
 		static readonly IntPtr selSessionTypeForMatchingSessionID_MatchingHost_UsingUserID_ForceSessionID_WorkingAtUserPace_MultipleActivities_EnablingBacklight_Handle = ObjCRuntime.Selector.GetHandle ("sessionTypeForMatchingSessionID:matchingHost:usingUserID:forceSessionID:workingAtUserPace:multipleActivities:enablingBacklight:");
 		
 		[Export ("sessionTypeForMatchingSessionID:matchingHost:usingUserID:forceSessionID:workingAtUserPace:multipleActivities:enablingBacklight:")]
-		public static byte SessionTypeForMatchingSessionID (bool feature1, bool feature2, bool feature3, bool feature4, bool feature5, bool feature6, bool feature7)
+		public static byte SessionTypeForMatchingSessionID (bool matchingSessionID, bool matchingHost, bool usingUserID, bool forceSessionID, bool workingAtUserPace, bool multipleActivities, bool enablingBacklight)
 		{
-			return ApiDefinitions.Messaging.byte_objc_msgSend_bool_bool_bool_bool_bool_bool_bool (class_ptr, selSessionTypeForMatchingSessionID_MatchingHost_UsingUserID_ForceSessionID_WorkingAtUserPace_MultipleActivities_EnablingBacklight_Handle, feature1, feature2, feature3, feature4, feature5, feature6, feature7);
+			return ApiDefinitions.Messaging.byte_objc_msgSend_bool_bool_bool_bool_bool_bool_bool (class_ptr, selSessionTypeForMatchingSessionID_MatchingHost_UsingUserID_ForceSessionID_WorkingAtUserPace_MultipleActivities_EnablingBacklight_Handle, matchingSessionID, matchingHost, usingUserID, forceSessionID, workingAtUserPace, multipleActivities, enablingBacklight);
 		}
 		
 		static readonly IntPtr selCurrentSessionIDHandle = ObjCRuntime.Selector.GetHandle ("currentSessionID");

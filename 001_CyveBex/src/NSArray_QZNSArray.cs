@@ -218,7 +218,7 @@ namespace CyveBex {
 		public static bool ContainsAnyPathExtensions (this Foundation.NSArray This, Foundation.NSString[] pathExtensions)
 		{
 			if (pathExtensions == null)
-			                throw new ArgumentNullException (selPathExtensions);
+			                throw new ArgumentNullException ("pathExtensions");
 			// Same temporary-array pattern as above: create the wrapper, call, copy the result,
 			// then dispose.
 			var nspathExtensions = NSArray.FromNSObjects<Foundation.NSString>(pathExtensions);

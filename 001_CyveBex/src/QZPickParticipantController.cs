@@ -96,9 +96,9 @@ namespace CyveBex {
 			if (name == null) {
 				throw new ArgumentNullException ("name");
 			}
-			var name_1 = NSString.CreateNative (name);
-			Messaging.void_objc_msgSend_IntPtr (class_ptr, selShowParticipantWithName_Handle, name_1);
-			NSString.ReleaseNative (name_1);
+			var nsname = NSString.CreateNative (name);
+			Messaging.void_objc_msgSend_IntPtr (class_ptr, selShowParticipantWithName_Handle, nsname);
+			NSString.ReleaseNative (nsname);
 		}	
 		/// <summary>
 		/// Static query on the class object. It reports the native class's visibility state, not

@@ -787,12 +787,12 @@ namespace CyveBex
 
             ClientHelp helpRequest = e.Value as ClientHelp;
 
-            var clientAnswerInfo = 
+            var clientHelpInfo = 
                 NSDictionary.FromObjectsAndKeys(
                     new object[]{helpRequest.NeedHelp, helpRequest.Client.UniqueID}, 
                     new object[]{"NeedHelp", "UniqueID"}) ;
 
-            remoteServiceProxy.CollaborationClientHelpRequestReceived (clientAnswerInfo);
+            remoteServiceProxy.CollaborationClientHelpRequestReceived (clientHelpInfo);
         }
     }
 }

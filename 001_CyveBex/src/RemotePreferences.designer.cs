@@ -354,11 +354,11 @@ namespace CyveBex
 
 		[Foundation.ExportAttribute ("saveQVRConfiguration:")]
 		[ObjCRuntime.BindingImpl(ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
-		public static void SaveQVRConfiguration (Foundation.NSDictionary QVRConfiguration)
+		public static void SaveQVRConfiguration (Foundation.NSDictionary qvrConfiguration)
 		{
-			if (QVRConfiguration == null)
+			if (qvrConfiguration == null)
 				throw new System.ArgumentNullException ("QVRConfiguration");
-			ApiDefinitions.Messaging.void_objc_msgSend_IntPtr (class_ptr, selSaveQVRConfiguration_Handle, QVRConfiguration.Handle);
+			ApiDefinitions.Messaging.void_objc_msgSend_IntPtr (class_ptr, selSaveQVRConfiguration_Handle, qvrConfiguration.Handle);
 		}
 
 		[Foundation.ExportAttribute ("saveRemotePreferences")]

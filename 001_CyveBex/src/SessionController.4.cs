@@ -679,7 +679,7 @@ namespace CyveBex
 			if (appBundleID == null)
 				throw new ArgumentNullException ("appBundleID");
 			if (licensesFilePath == null)
-				throw new ArgumentNullException (selLicensesFilePath);
+				throw new ArgumentNullException ("licensesFilePath");
 			// Two native strings are created here, and each is released after the send.
 			IntPtr nsAppBundleID = NSString.CreateNative (appBundleID);
 			IntPtr nsLicensesFilePath = NSString.CreateNative (licensesFilePath);

@@ -140,9 +140,9 @@ namespace CyveBex
                     {
                         // The previous message was removed or never existed. Numbering starts at
                         // 1, so FirstOrDefault returning 0 means no higher key exists.
-                        Int32 nextPreviousControlMessageNumber = this.messages.Keys.FirstOrDefault(val => val > previousMessageNumber);
+                        Int32 nextHigherMessageNumber = this.messages.Keys.FirstOrDefault(val => val > previousMessageNumber);
 
-                        if (nextPreviousControlMessageNumber == 0)
+                        if (nextHigherMessageNumber == 0)
                         {
                             // Nothing is newer, so the index is set to the end and the check below
                             // returns null.
@@ -153,7 +153,7 @@ namespace CyveBex
                             // Points just before the next higher key. With keys 3, 5, 8 and
                             // previous 4, key 5 is at index 1, index becomes 0, and message 5 is
                             // returned.
-                            index = this.messages.IndexOfKey(nextPreviousControlMessageNumber) - 1;
+                            index = this.messages.IndexOfKey(nextHigherMessageNumber) - 1;
                         }
                     }
                 }

@@ -665,13 +665,13 @@ namespace CyveBex
         /// Looks up by the underlying controller on a snapshot of the list. Returns null if the
         /// controller is not registered.
         /// </summary>
-        private ICommunicationClient GetCommunicationClient(IXSocketController xSocketsClient)
+        private ICommunicationClient GetCommunicationClient(IXSocketController xSocketController)
         {
             ICommunicationClient communicationClient = null;
 
             foreach (XSocketsClient client in new List<ICommunicationClient>(Clients))
             {
-                if (client.Client == xSocketsClient)
+                if (client.Client == xSocketController)
                 {
                     communicationClient = client;
                     break;
