@@ -58,8 +58,6 @@ namespace CyveBex
             this.webServerPort = webServerPort;
             this.communicationsPort = communicationsPort;
 
-            var fileManager = NSFileManager.DefaultManager;
-
             // If no Application Support directory is found, the hard-coded site path above stays
             // in effect.
             var documents = NSSearchPath.GetDirectories(NSSearchPathDirectory.ApplicationSupportDirectory, NSSearchPathDomain.Local, true);
@@ -75,11 +73,11 @@ namespace CyveBex
             if (!File.Exists(outputFile))
             {
                 File.Create(outputFile).Close();
-                var createResult = Syscall.chmod(outputFile, FilePermissions.ACCESSPERMS);
+                Syscall.chmod(outputFile, FilePermissions.ACCESSPERMS);
             }
             // CreateText truncates, so each run starts the log empty. This throws if the site
             // directory does not exist.
-            webserverProcessOutputwriter = File.CreateText(Path.Combine(testSitePath, "output.txt"));
+            webserverProcessOutputwriter = File.CreateText(outputFile);
             // Output arrives on background threads one line at a time. AutoFlush puts each line on
             // disk at once, without waiting for the finalizer.
             webserverProcessOutputwriter.AutoFlush = true;

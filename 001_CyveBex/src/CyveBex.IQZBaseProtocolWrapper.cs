@@ -241,8 +241,7 @@ namespace CyveBex
 			// The enum is widened to uint because the native answerStorage parameter is sent as a
 			// 32-bit unsigned value. Changing the enum's underlying type must keep it within that
 			// range.
-			uint storageValue = (uint) _storageOption;
-			global::CyveBex.ApiDefinitions.Messaging.void_objc_msgSend_UInt16_UInt16_nuint_UInt32_bool (Handle, Selector.GetHandle ("startConfirmLoginForRemoteID:hostSlot:remoteSerialNumber:answerStorage:storeRemoteIDAsDefault:"), _remoteID, _hostSlot, _remoteSerialNumber, storageValue, _storeRemoteIDAsDefault);
+			global::CyveBex.ApiDefinitions.Messaging.void_objc_msgSend_UInt16_UInt16_nuint_UInt32_bool (Handle, Selector.GetHandle ("startConfirmLoginForRemoteID:hostSlot:remoteSerialNumber:answerStorage:storeRemoteIDAsDefault:"), _remoteID, _hostSlot, _remoteSerialNumber, (uint) _storageOption, _storeRemoteIDAsDefault);
 		}
 
 		[Export ("startConfirmLoginForRemoteID:hostSlot:remoteSerialNumber:")]
@@ -354,8 +353,7 @@ namespace CyveBex
 		{
 			// Same 32-bit widening as the answer-storage enum. The native questionType argument is
 			// a uint.
-			uint questionTypeValue = (uint) _questionType;
-			global::CyveBex.ApiDefinitions.Messaging.void_objc_msgSend_UInt16_byte_nuint_byte_byte_byte_UInt32_bool (Handle, Selector.GetHandle ("sendTestAnswerAckForRemoteID:index:number:status:questionNumber:feedback:questionType:isQ2:"), _remoteID, _testIndex, _testNumber, _status, _questionNumber, _questionFeedback, questionTypeValue, _isQ2);
+			global::CyveBex.ApiDefinitions.Messaging.void_objc_msgSend_UInt16_byte_nuint_byte_byte_byte_UInt32_bool (Handle, Selector.GetHandle ("sendTestAnswerAckForRemoteID:index:number:status:questionNumber:feedback:questionType:isQ2:"), _remoteID, _testIndex, _testNumber, _status, _questionNumber, _questionFeedback, (uint) _questionType, _isQ2);
 		}
 
 		[Export ("sendTestCompleteAckForRemoteID:index:number:feedback:")]

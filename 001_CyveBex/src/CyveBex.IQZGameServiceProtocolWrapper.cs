@@ -45,10 +45,9 @@ namespace CyveBex
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public string QuandarySettingsXMLString ()
 		{
-			IntPtr result = global::CyveBex.ApiDefinitions.Messaging.IntPtr_objc_msgSend (Handle, Selector.GetHandle ("quandarySettingsXMLString"));
 			// Returns null when the native side returns nil, so callers must check for null before
 			// parsing the XML.
-			return NSString.FromHandle (result);
+			return NSString.FromHandle (global::CyveBex.ApiDefinitions.Messaging.IntPtr_objc_msgSend (Handle, Selector.GetHandle ("quandarySettingsXMLString")));
 		}
 
 		[Export ("isPlayingGame")]

@@ -110,9 +110,8 @@ namespace CyveBex
 			if (key == null)
 				throw new ArgumentNullException ("key");
 
-            // The cast to NSObject only reaches the Handle property. The managed bool is
-            // marshalled as the native BOOL argument of setBool:forKey:.
-            ApiDefinitions.Messaging.void_objc_msgSend_bool_IntPtr(((Foundation.NSObject)This).Handle, selSetBool_ForKey_Handle, b, key.Handle);
+            // The managed bool is marshalled as the native BOOL argument of setBool:forKey:.
+            ApiDefinitions.Messaging.void_objc_msgSend_bool_IntPtr(This.Handle, selSetBool_ForKey_Handle, b, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -127,7 +126,7 @@ namespace CyveBex
 
             // sbyte matches a signed C char. Values range from -128 to 127, so 200 cannot be
             // passed here; use SetUnsignedChar for that.
-            ApiDefinitions.Messaging.void_objc_msgSend_SByte_IntPtr(((Foundation.NSObject)This).Handle, selSetChar_ForKey_Handle, c, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_SByte_IntPtr(This.Handle, selSetChar_ForKey_Handle, c, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -142,7 +141,7 @@ namespace CyveBex
 
             // The float goes through unchanged as a 32-bit value. No widening to double happens on
             // the managed side.
-            ApiDefinitions.Messaging.void_objc_msgSend_float_IntPtr(((Foundation.NSObject)This).Handle, selSetFloat_ForKey_Handle, f, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_float_IntPtr(This.Handle, selSetFloat_ForKey_Handle, f, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -158,7 +157,7 @@ namespace CyveBex
             // This uses the same float message signature as SetFloat. Only the selector differs,
             // so any conversion to a string is done by the native method that receives
             // setFloatToString:forKey:.
-            ApiDefinitions.Messaging.void_objc_msgSend_float_IntPtr(((Foundation.NSObject)This).Handle, selSetFloatToString_ForKey_Handle, f, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_float_IntPtr(This.Handle, selSetFloatToString_ForKey_Handle, f, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -172,7 +171,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // int is always 32 bits on both sides, unlike the nint overloads below.
-            ApiDefinitions.Messaging.void_objc_msgSend_int_IntPtr(((Foundation.NSObject)This).Handle, selSetInt_ForKey_Handle, i, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_int_IntPtr(This.Handle, selSetInt_ForKey_Handle, i, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -187,7 +186,7 @@ namespace CyveBex
 
             // This shares the int signature with SetInt. What gets stored for the key depends on
             // the native handler of this selector.
-            ApiDefinitions.Messaging.void_objc_msgSend_int_IntPtr(((Foundation.NSObject)This).Handle, selSetIntToString_ForKey_Handle, i, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_int_IntPtr(This.Handle, selSetIntToString_ForKey_Handle, i, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -202,7 +201,7 @@ namespace CyveBex
 
             // nint follows the process word size, matching NSInteger. It is 64 bits in a 64-bit
             // process, so values past the int range survive only there.
-            ApiDefinitions.Messaging.void_objc_msgSend_nint_IntPtr(((Foundation.NSObject)This).Handle, selSetInteger_ForKey_Handle, i, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_nint_IntPtr(This.Handle, selSetInteger_ForKey_Handle, i, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -216,7 +215,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // This is the same nint send as SetInteger, routed to the string-storing selector.
-            ApiDefinitions.Messaging.void_objc_msgSend_nint_IntPtr(((Foundation.NSObject)This).Handle, selSetIntegerToString_ForKey_Handle, i, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_nint_IntPtr(This.Handle, selSetIntegerToString_ForKey_Handle, i, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -232,7 +231,7 @@ namespace CyveBex
             // The value is marshalled as nint because a C long has the platform word width, like
             // NSInteger. A long parameter would mismatch the native argument size in a 32-bit
             // process.
-            ApiDefinitions.Messaging.void_objc_msgSend_nint_IntPtr(((Foundation.NSObject)This).Handle, selSetLong_ForKey_Handle, l, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_nint_IntPtr(This.Handle, selSetLong_ForKey_Handle, l, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -247,7 +246,7 @@ namespace CyveBex
 
             // long long is 64 bits on every platform, so this takes a fixed-width long rather than
             // nint.
-            ApiDefinitions.Messaging.void_objc_msgSend_Int64_IntPtr(((Foundation.NSObject)This).Handle, selSetLongLong_ForKey_Handle, ll, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_Int64_IntPtr(This.Handle, selSetLongLong_ForKey_Handle, ll, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -262,7 +261,7 @@ namespace CyveBex
 
             // This uses the same nint marshalling as SetLong, sent under the string-storing
             // selector.
-            ApiDefinitions.Messaging.void_objc_msgSend_nint_IntPtr(((Foundation.NSObject)This).Handle, selSetLongToString_ForKey_Handle, l, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_nint_IntPtr(This.Handle, selSetLongToString_ForKey_Handle, l, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -277,7 +276,7 @@ namespace CyveBex
 
 			// CGPoint is passed by value as a struct argument. The messaging helper must match the
 			// native struct layout exactly.
-			ApiDefinitions.Messaging.void_objc_msgSend_CGPoint_IntPtr(((Foundation.NSObject)This).Handle, selSetPoint_ForKey_Handle, point, key.Handle);
+			ApiDefinitions.Messaging.void_objc_msgSend_CGPoint_IntPtr(This.Handle, selSetPoint_ForKey_Handle, point, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -292,7 +291,7 @@ namespace CyveBex
 
 			// NSRange holds a location and a length, each of NSUInteger width, and is passed by
 			// value.
-			ApiDefinitions.Messaging.void_objc_msgSend_NSRange_IntPtr(((Foundation.NSObject)This).Handle, selSetRange_ForKey_Handle, range, key.Handle);
+			ApiDefinitions.Messaging.void_objc_msgSend_NSRange_IntPtr(This.Handle, selSetRange_ForKey_Handle, range, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -307,7 +306,7 @@ namespace CyveBex
 
 			// CGRect is a larger struct, passed by value. Keep the CGRect helper here and do not
 			// substitute a generic IntPtr send.
-			ApiDefinitions.Messaging.void_objc_msgSend_CGRect_IntPtr(((Foundation.NSObject)This).Handle, selSetRect_ForKey_Handle, rect, key.Handle);
+			ApiDefinitions.Messaging.void_objc_msgSend_CGRect_IntPtr(This.Handle, selSetRect_ForKey_Handle, rect, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -322,7 +321,7 @@ namespace CyveBex
 
             // short is 16 bits. Values outside -32768 to 32767 must be range-checked by the caller
             // before narrowing.
-            ApiDefinitions.Messaging.void_objc_msgSend_short_IntPtr(((Foundation.NSObject)This).Handle, selSetShort_ForKey_Handle, s, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_short_IntPtr(This.Handle, selSetShort_ForKey_Handle, s, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -336,7 +335,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // This shares the short signature with SetShort. Only the selector changes.
-            ApiDefinitions.Messaging.void_objc_msgSend_short_IntPtr(((Foundation.NSObject)This).Handle, selSetShortToString_ForKey_Handle, s, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_short_IntPtr(This.Handle, selSetShortToString_ForKey_Handle, s, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -350,7 +349,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
 			// CGSize is passed by value, the same way as CGPoint.
-			ApiDefinitions.Messaging.void_objc_msgSend_CGSize_IntPtr(((Foundation.NSObject)This).Handle, selSetSize_ForKey_Handle, size, key.Handle);
+			ApiDefinitions.Messaging.void_objc_msgSend_CGSize_IntPtr(This.Handle, selSetSize_ForKey_Handle, size, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -364,7 +363,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // byte covers 0 to 255 and matches unsigned char.
-            ApiDefinitions.Messaging.void_objc_msgSend_byte_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedChar_ForKey_Handle, uc, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_byte_IntPtr(This.Handle, selSetUnsignedChar_ForKey_Handle, uc, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -378,7 +377,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // This is the same byte send as SetUnsignedChar, under the string-storing selector.
-            ApiDefinitions.Messaging.void_objc_msgSend_byte_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedCharToString_ForKey_Handle, uc, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_byte_IntPtr(This.Handle, selSetUnsignedCharToString_ForKey_Handle, uc, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -392,7 +391,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // uint is a fixed 32-bit value, matching unsigned int.
-            ApiDefinitions.Messaging.void_objc_msgSend_UInt32_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedInt_ForKey_Handle, ui, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_UInt32_IntPtr(This.Handle, selSetUnsignedInt_ForKey_Handle, ui, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -406,7 +405,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // This shares the UInt32 signature with SetUnsignedInt.
-            ApiDefinitions.Messaging.void_objc_msgSend_UInt32_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedIntToString_ForKey_Handle, ui, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_UInt32_IntPtr(This.Handle, selSetUnsignedIntToString_ForKey_Handle, ui, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -420,7 +419,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // nuint matches NSUInteger and follows the process word size.
-            ApiDefinitions.Messaging.void_objc_msgSend_nuint_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedInteger_ForKey_Handle, ui, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_nuint_IntPtr(This.Handle, selSetUnsignedInteger_ForKey_Handle, ui, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -434,7 +433,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // This is the same nuint send, under the string-storing selector.
-            ApiDefinitions.Messaging.void_objc_msgSend_nuint_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedIntegerToString_ForKey_Handle, ui, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_nuint_IntPtr(This.Handle, selSetUnsignedIntegerToString_ForKey_Handle, ui, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -448,7 +447,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // unsigned long has word width, so this uses nuint rather than a fixed 64-bit type.
-            ApiDefinitions.Messaging.void_objc_msgSend_nuint_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedLong_ForKey_Handle, ul, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_nuint_IntPtr(This.Handle, selSetUnsignedLong_ForKey_Handle, ul, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -462,7 +461,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // unsigned long long is always 64 bits, so this takes ulong.
-            ApiDefinitions.Messaging.void_objc_msgSend_UInt64_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedLongLong_ForKey_Handle, ull, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_UInt64_IntPtr(This.Handle, selSetUnsignedLongLong_ForKey_Handle, ull, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -476,7 +475,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // This is the same nuint marshalling as SetUnsignedLong.
-            ApiDefinitions.Messaging.void_objc_msgSend_nuint_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedLongToString_ForKey_Handle, ul, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_nuint_IntPtr(This.Handle, selSetUnsignedLongToString_ForKey_Handle, ul, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -490,7 +489,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // ushort covers 0 to 65535 and matches unsigned short.
-            ApiDefinitions.Messaging.void_objc_msgSend_UInt16_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedShort_ForKey_Handle, us, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_UInt16_IntPtr(This.Handle, selSetUnsignedShort_ForKey_Handle, us, key.Handle);
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -504,7 +503,7 @@ namespace CyveBex
 				throw new ArgumentNullException ("key");
 
             // This shares the UInt16 signature with SetUnsignedShort.
-            ApiDefinitions.Messaging.void_objc_msgSend_UInt16_IntPtr(((Foundation.NSObject)This).Handle, selSetUnsignedShortToString_ForKey_Handle, us, key.Handle);
+            ApiDefinitions.Messaging.void_objc_msgSend_UInt16_IntPtr(This.Handle, selSetUnsignedShortToString_ForKey_Handle, us, key.Handle);
 		}
 		#endregion
 	}

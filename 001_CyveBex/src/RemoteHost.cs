@@ -154,11 +154,9 @@ namespace CyveBex
                 var notificationCenter = NSDistributedNotificationCenter.DefaultCenter; 
             }
          
-            string appBundleID = QZCollaborationAppBundleID;
-
             // The token identifies this client to the tool, and Stop must hand it back when
             // releasing client status.
-            token = SessionController_Collaboration.ConnectCollaborationClientController(remoteServiceProxy, appBundleID);
+            token = SessionController_Collaboration.ConnectCollaborationClientController(remoteServiceProxy, QZCollaborationAppBundleID);
         }
 
         [Export("startPresentationWithSettings:forActivityNamed:presentedByAppNamed:withAppID:")]

@@ -54,10 +54,9 @@ namespace CyveBex
                 // The number is captured and assigned inside the lock, so numbers follow insertion
                 // order and no two messages share one. With nextMessageNumber 7, this message gets
                 // 7 and the counter becomes 8.
-                var num = nextMessageNumber;
                 message.Number = nextMessageNumber++;
                 this.messages.Add(message.Number, message);
-                number = num;
+                number = message.Number;
             }
 
             return number;

@@ -902,9 +902,7 @@ namespace CyveBex
 
             setQuestionMessageNumber = messageQueue.Add(new Message { Name = "SetQuestion", Data = setQuestionObject });
 
-            CollaborationController collaborationController = GetCollaborationController();
-
-            if (collaborationController == null)
+            if (GetCollaborationController() == null)
             {
                 //No clients have connected at this time
                 return;
@@ -994,8 +992,7 @@ namespace CyveBex
             // A live HighQualityImage takes precedence over the stored base64 string.
             if (q.HighQualityImage != null)
             {
-                string base64ImageString = Data.ConvertImageToBase64String(q.HighQualityImage, ImageFormat.Jpeg);
-                lastScreenShotBase64Image = base64ImageString;
+                lastScreenShotBase64Image = Data.ConvertImageToBase64String(q.HighQualityImage, ImageFormat.Jpeg);
             }
             else
             {
@@ -1020,7 +1017,7 @@ namespace CyveBex
                 standards = q.Standards.ToXDocument().ToString();
             }
 
-            AdvancedAnswer advancedAnswer = q.AdvancedAnswer as AdvancedAnswer;
+            AdvancedAnswer advancedAnswer = q.AdvancedAnswer;
             const string noAnswer = "None";
 
             string numberFormat = string.Empty;

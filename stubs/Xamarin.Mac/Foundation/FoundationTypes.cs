@@ -19,7 +19,7 @@ namespace Foundation
 			Handle = Runtime.AllocateHandle (this);
 		}
 
-		public nuint Count => (nuint) (ulong) items.Length;
+		public nuint Count => (ulong) items.Length;
 
 		public static NSArray FromNSObjects (params NSObject [] items) => new NSArray ((NSObject []) items.Clone ());
 
