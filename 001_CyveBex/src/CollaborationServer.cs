@@ -23,8 +23,8 @@ namespace CyveBex
     {
         private Process webServerProcess;
 
-        private const int COMMUNICATIONS_PORT_DEFAULT = 8081;
-        private const int WEB_SERVER_PORT_DEFAULT = 8080;
+        internal const int COMMUNICATIONS_PORT_DEFAULT = 8081;
+        internal const int WEB_SERVER_PORT_DEFAULT = 8080;
         private String testSitePath = "/Users/jdoe/Development/Mono/monoservertest/monoservertest/notesserver/"; //MAC PATH
 
         int communicationsPort = COMMUNICATIONS_PORT_DEFAULT;

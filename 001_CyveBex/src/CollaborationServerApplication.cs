@@ -18,11 +18,11 @@ namespace CyveBex
             int communicationPort = (int)defaults.IntForKey("communicationPort");
             if (webServerPort == 0)
 	        {
-                webServerPort = 8080; 
+                webServerPort = CollaborationServer.WEB_SERVER_PORT_DEFAULT; 
 	        }
             if (communicationPort == 0)
             {
-                communicationPort = 8081;
+                communicationPort = CollaborationServer.COMMUNICATIONS_PORT_DEFAULT;
             }
             // This runs before launch finishes. It creates the log file and binds the socket
             // server, but starts nothing.
