@@ -43,15 +43,15 @@ namespace CyveBex
 			}
 			// CreateNative makes a native string that this method owns; it must be released after
 			// the call whichever branch runs.
-			IntPtr intPtr = NSString.CreateNative (appToken);
+			IntPtr nsappToken = NSString.CreateNative (appToken);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr (Handle, selShowGameIfDesiredForApplication_Handle, intPtr);
+				Messaging.void_objc_msgSend_IntPtr (Handle, selShowGameIfDesiredForApplication_Handle, nsappToken);
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr (base.SuperHandle, selShowGameIfDesiredForApplication_Handle, intPtr);
+				Messaging.void_objc_msgSendSuper_IntPtr (base.SuperHandle, selShowGameIfDesiredForApplication_Handle, nsappToken);
 			}
 			// Released only after the send returns, so the native side must retain the string if
 			// it keeps it past the call.
-			NSString.ReleaseNative (intPtr);
+			NSString.ReleaseNative (nsappToken);
 		}
 
 		[Export ("showPresentationSetup:forActivityType:presentationSetupConfiguration:presentationSettings:forApplication:testNumbers:")]
@@ -68,23 +68,23 @@ namespace CyveBex
 			}
 			// Both native arguments are created before the send and freed after it; freeing either
 			// one earlier would hand the native side a dangling pointer.
-			IntPtr intPtr = NSString.CreateNative (appBundleID);
+			IntPtr nsappBundleID = NSString.CreateNative (appBundleID);
 			// FromNSObjects wraps the managed array in a new NSArray, so an empty testNumbers
 			// still sends a valid empty array, never a null pointer.
-			NSArray nSArray = NSArray.FromNSObjects<NSNumber> (testNumbers);
+			NSArray nsa_testNumbers = NSArray.FromNSObjects<NSNumber> (testNumbers);
 			if (IsDirectBinding) {
 				// The two enums are passed as 32-bit unsigned values, so their underlying values
 				// must fit in a uint to match the native signature.
-				Messaging.void_objc_msgSend_bool_UInt32_UInt32_IntPtr_IntPtr_IntPtr (Handle, selShowPresentationSetup_ForActivityType_PresentationSetupConfiguration_PresentationSettings_ForApplication_TestNumbers_Handle, fullScreen, (uint)theActivityType, (uint)configuration, thePresentationSettings.Handle, intPtr, nSArray.Handle);
+				Messaging.void_objc_msgSend_bool_UInt32_UInt32_IntPtr_IntPtr_IntPtr (Handle, selShowPresentationSetup_ForActivityType_PresentationSetupConfiguration_PresentationSettings_ForApplication_TestNumbers_Handle, fullScreen, (uint)theActivityType, (uint)configuration, thePresentationSettings.Handle, nsappBundleID, nsa_testNumbers.Handle);
 			} else {
-				Messaging.void_objc_msgSendSuper_bool_UInt32_UInt32_IntPtr_IntPtr_IntPtr (base.SuperHandle, selShowPresentationSetup_ForActivityType_PresentationSetupConfiguration_PresentationSettings_ForApplication_TestNumbers_Handle, fullScreen, (uint)theActivityType, (uint)configuration, thePresentationSettings.Handle, intPtr, nSArray.Handle);
+				Messaging.void_objc_msgSendSuper_bool_UInt32_UInt32_IntPtr_IntPtr_IntPtr (base.SuperHandle, selShowPresentationSetup_ForActivityType_PresentationSetupConfiguration_PresentationSettings_ForApplication_TestNumbers_Handle, fullScreen, (uint)theActivityType, (uint)configuration, thePresentationSettings.Handle, nsappBundleID, nsa_testNumbers.Handle);
 			}
 			// Cleanup order does not matter here, but both must run; there is no try/finally, so
 			// an exception thrown from the send would leak the string and the array.
-			NSString.ReleaseNative (intPtr);
+			NSString.ReleaseNative (nsappBundleID);
 			// Disposing drops only the managed wrapper's reference; the native side keeps the
 			// array alive if it retained it.
-			nSArray.Dispose ();
+			nsa_testNumbers.Dispose ();
 		}
 
 		[Export ("showLorvatorPresentationToolbar")]
@@ -145,13 +145,13 @@ namespace CyveBex
 				throw new ArgumentNullException ("appBundleID");
 			}
 			// appBundleID is passed as a native string created here and released after the call.
-			IntPtr intPtr = NSString.CreateNative (appBundleID);
+			IntPtr nsappBundleID = NSString.CreateNative (appBundleID);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr (Handle, selSuspendRemoteInputForApplication_Handle, intPtr);
+				Messaging.void_objc_msgSend_IntPtr (Handle, selSuspendRemoteInputForApplication_Handle, nsappBundleID);
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr (base.SuperHandle, selSuspendRemoteInputForApplication_Handle, intPtr);
+				Messaging.void_objc_msgSendSuper_IntPtr (base.SuperHandle, selSuspendRemoteInputForApplication_Handle, nsappBundleID);
 			}
-			NSString.ReleaseNative (intPtr);
+			NSString.ReleaseNative (nsappBundleID);
 		}
 
 		[Export ("takeAutomaticScreenShot")]
@@ -217,13 +217,13 @@ namespace CyveBex
 			}
 			// The participants are copied into a new NSArray for the call and disposed afterwards;
 			// an empty array is still sent as a valid array.
-			NSArray nSArray = NSArray.FromNSObjects<QZParticipant> (participants);
+			NSArray nsa_participants = NSArray.FromNSObjects<QZParticipant> (participants);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr (Handle, selToggleRandomlyPickedParticipantDialogFromParticipants_Handle, nSArray.Handle);
+				Messaging.void_objc_msgSend_IntPtr (Handle, selToggleRandomlyPickedParticipantDialogFromParticipants_Handle, nsa_participants.Handle);
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr (base.SuperHandle, selToggleRandomlyPickedParticipantDialogFromParticipants_Handle, nSArray.Handle);
+				Messaging.void_objc_msgSendSuper_IntPtr (base.SuperHandle, selToggleRandomlyPickedParticipantDialogFromParticipants_Handle, nsa_participants.Handle);
 			}
-			nSArray.Dispose ();
+			nsa_participants.Dispose ();
 		}
 
 		[Export ("toggleResponseGraph")]
@@ -280,13 +280,13 @@ namespace CyveBex
 			}
 			// Only appToken needs conversion; newAnswer is already a native object and its Handle
 			// is passed directly.
-			IntPtr intPtr = NSString.CreateNative (appToken);
+			IntPtr nsappToken = NSString.CreateNative (appToken);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr_IntPtr (Handle, selUpdateCurrentPosedQuestionAnswer_ForApplication_Handle, newAnswer.Handle, intPtr);
+				Messaging.void_objc_msgSend_IntPtr_IntPtr (Handle, selUpdateCurrentPosedQuestionAnswer_ForApplication_Handle, newAnswer.Handle, nsappToken);
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr_IntPtr (base.SuperHandle, selUpdateCurrentPosedQuestionAnswer_ForApplication_Handle, newAnswer.Handle, intPtr);
+				Messaging.void_objc_msgSendSuper_IntPtr_IntPtr (base.SuperHandle, selUpdateCurrentPosedQuestionAnswer_ForApplication_Handle, newAnswer.Handle, nsappToken);
 			}
-			NSString.ReleaseNative (intPtr);
+			NSString.ReleaseNative (nsappToken);
 		}
 
 		[Export ("updateCurrentPosedQuestionBase64Image:forApplication:")]
@@ -300,15 +300,15 @@ namespace CyveBex
 			}
 			// Two native strings are created here and must both be released after the call, in
 			// either order.
-			IntPtr intPtr = NSString.CreateNative (newBase64Image);
-			IntPtr intPtr2 = NSString.CreateNative (appToken);
+			IntPtr nsnewBase64Image = NSString.CreateNative (newBase64Image);
+			IntPtr nsappToken = NSString.CreateNative (appToken);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr_IntPtr (Handle, selUpdateCurrentPosedQuestionBase64Image_ForApplication_Handle, intPtr, intPtr2);
+				Messaging.void_objc_msgSend_IntPtr_IntPtr (Handle, selUpdateCurrentPosedQuestionBase64Image_ForApplication_Handle, nsnewBase64Image, nsappToken);
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr_IntPtr (base.SuperHandle, selUpdateCurrentPosedQuestionBase64Image_ForApplication_Handle, intPtr, intPtr2);
+				Messaging.void_objc_msgSendSuper_IntPtr_IntPtr (base.SuperHandle, selUpdateCurrentPosedQuestionBase64Image_ForApplication_Handle, nsnewBase64Image, nsappToken);
 			}
-			NSString.ReleaseNative (intPtr);
-			NSString.ReleaseNative (intPtr2);
+			NSString.ReleaseNative (nsnewBase64Image);
+			NSString.ReleaseNative (nsappToken);
 		}
 
 		[Export ("updateCurrentPosedQuestionImage:forApplication:")]
@@ -322,13 +322,13 @@ namespace CyveBex
 			}
 			// newImage is passed by Handle, so the managed NSImage must stay alive until the send
 			// returns.
-			IntPtr intPtr = NSString.CreateNative (appToken);
+			IntPtr nsappToken = NSString.CreateNative (appToken);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr_IntPtr (Handle, selUpdateCurrentPosedQuestionImage_ForApplication_Handle, newImage.Handle, intPtr);
+				Messaging.void_objc_msgSend_IntPtr_IntPtr (Handle, selUpdateCurrentPosedQuestionImage_ForApplication_Handle, newImage.Handle, nsappToken);
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr_IntPtr (base.SuperHandle, selUpdateCurrentPosedQuestionImage_ForApplication_Handle, newImage.Handle, intPtr);
+				Messaging.void_objc_msgSendSuper_IntPtr_IntPtr (base.SuperHandle, selUpdateCurrentPosedQuestionImage_ForApplication_Handle, newImage.Handle, nsappToken);
 			}
-			NSString.ReleaseNative (intPtr);
+			NSString.ReleaseNative (nsappToken);
 		}
 
 		[Export ("updatePosedQuestion:forApplication:")]
@@ -340,13 +340,13 @@ namespace CyveBex
 			if (appBundleID == null) {
 				throw new ArgumentNullException ("appBundleID");
 			}
-			IntPtr intPtr = NSString.CreateNative (appBundleID);
+			IntPtr nsappBundleID = NSString.CreateNative (appBundleID);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr_IntPtr (Handle, selUpdatePosedQuestion_ForApplication_Handle, updatedQuestion.Handle, intPtr);
+				Messaging.void_objc_msgSend_IntPtr_IntPtr (Handle, selUpdatePosedQuestion_ForApplication_Handle, updatedQuestion.Handle, nsappBundleID);
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr_IntPtr (base.SuperHandle, selUpdatePosedQuestion_ForApplication_Handle, updatedQuestion.Handle, intPtr);
+				Messaging.void_objc_msgSendSuper_IntPtr_IntPtr (base.SuperHandle, selUpdatePosedQuestion_ForApplication_Handle, updatedQuestion.Handle, nsappBundleID);
 			}
-			NSString.ReleaseNative (intPtr);
+			NSString.ReleaseNative (nsappBundleID);
 		}
 
 		[Export ("updateQVRImageForApplication:withAnswerSlideAtIndex:")]
@@ -355,13 +355,13 @@ namespace CyveBex
 			if (appToken == null) {
 				throw new ArgumentNullException ("appToken");
 			}
-			IntPtr intPtr = NSString.CreateNative (appToken);
+			IntPtr nsappToken = NSString.CreateNative (appToken);
 			if (IsDirectBinding) {
-				Messaging.void_objc_msgSend_IntPtr_nint (Handle, selUpdateQVRImageForApplication_WithAnswerSlideAtIndex_Handle, intPtr, index);
+				Messaging.void_objc_msgSend_IntPtr_nint (Handle, selUpdateQVRImageForApplication_WithAnswerSlideAtIndex_Handle, nsappToken, index);
 			} else {
-				Messaging.void_objc_msgSendSuper_IntPtr_nint (base.SuperHandle, selUpdateQVRImageForApplication_WithAnswerSlideAtIndex_Handle, intPtr, index);
+				Messaging.void_objc_msgSendSuper_IntPtr_nint (base.SuperHandle, selUpdateQVRImageForApplication_WithAnswerSlideAtIndex_Handle, nsappToken, index);
 			}
-			NSString.ReleaseNative (intPtr);
+			NSString.ReleaseNative (nsappToken);
 		}
 
 		[Export ("virtualClientSeatMap")]
@@ -419,32 +419,32 @@ namespace CyveBex
 			get {
 				// This getter only wraps the returned object and caches nothing, unlike
 				// CurrentQuestion.
-				QZPosedQuestion nSObject;
+				QZPosedQuestion ret;
 				if (IsDirectBinding) {
-					nSObject = Runtime.GetNSObject<QZPosedQuestion> (Messaging.IntPtr_objc_msgSend (Handle, selCurrentPosedQuestionHandle));
+					ret = Runtime.GetNSObject<QZPosedQuestion> (Messaging.IntPtr_objc_msgSend (Handle, selCurrentPosedQuestionHandle));
 				} else {
-					nSObject = Runtime.GetNSObject<QZPosedQuestion> (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, selCurrentPosedQuestionHandle));
+					ret = Runtime.GetNSObject<QZPosedQuestion> (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, selCurrentPosedQuestionHandle));
 				}
-				return nSObject;
+				return ret;
 			}
 		}
 
 		public virtual QZPosedQuestion CurrentQuestion {
 			[Export ("currentQuestion", ArgumentSemantic.Assign)]
 			get {
-				QZPosedQuestion nSObject;
+				QZPosedQuestion ret;
 				if (IsDirectBinding) {
-					nSObject = Runtime.GetNSObject<QZPosedQuestion> (Messaging.IntPtr_objc_msgSend (Handle, selCurrentQuestionHandle));
+					ret = Runtime.GetNSObject<QZPosedQuestion> (Messaging.IntPtr_objc_msgSend (Handle, selCurrentQuestionHandle));
 				} else {
-					nSObject = Runtime.GetNSObject<QZPosedQuestion> (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, selCurrentQuestionHandle));
+					ret = Runtime.GetNSObject<QZPosedQuestion> (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, selCurrentQuestionHandle));
 				}
 				// MarkDirty keeps this managed wrapper tied to its native object, so the cached
 				// reference below stays meaningful across garbage collections.
 				this.MarkDirty ();
 				// The cache holds the last returned question so its managed wrapper stays alive as
 				// long as this controller does.
-				__mt_CurrentQuestion_var = nSObject;
-				return nSObject;
+				__mt_CurrentQuestion_var = ret;
+				return ret;
 			}
 			[Export ("setCurrentQuestion:", ArgumentSemantic.Assign)]
 			set {
@@ -498,13 +498,13 @@ namespace CyveBex
 		public virtual NSObject Delegate {
 			[Export ("delegate")]
 			get {
-				NSObject nSObject;
+				NSObject ret;
 				if (IsDirectBinding) {
-					nSObject = Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend (Handle, selDelegateHandle));
+					ret = Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend (Handle, selDelegateHandle));
 				} else {
-					nSObject = Runtime.GetNSObject (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, selDelegateHandle));
+					ret = Runtime.GetNSObject (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, selDelegateHandle));
 				}
-				return nSObject;
+				return ret;
 			}
 			[Export ("setDelegate:")]
 			set {
@@ -523,13 +523,13 @@ namespace CyveBex
 		public virtual NSImage FullSizeScreenShot {
 			[Export ("fullSizeScreenShot", ArgumentSemantic.Retain)]
 			get {
-				NSImage nSObject;
+				NSImage ret;
 				if (IsDirectBinding) {
-					nSObject = Runtime.GetNSObject<NSImage> (Messaging.IntPtr_objc_msgSend (Handle, selFullSizeScreenShotHandle));
+					ret = Runtime.GetNSObject<NSImage> (Messaging.IntPtr_objc_msgSend (Handle, selFullSizeScreenShotHandle));
 				} else {
-					nSObject = Runtime.GetNSObject<NSImage> (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, selFullSizeScreenShotHandle));
+					ret = Runtime.GetNSObject<NSImage> (Messaging.IntPtr_objc_msgSendSuper (base.SuperHandle, selFullSizeScreenShotHandle));
 				}
-				return nSObject;
+				return ret;
 			}
 			[Export ("setFullSizeScreenShot:", ArgumentSemantic.Retain)]
 			set {
