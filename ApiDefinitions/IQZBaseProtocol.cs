@@ -5,7 +5,7 @@ using ObjCRuntime;
 namespace CyveBex
 {
 	// @protocol IQZBaseProtocol: the protocol QZHIDBase adopts (ApiDefinition.2.cs). Its members are
-	// bound in 001_CyveBex/src/IQZBaseProtocol.cs; nothing here names them.
+	// bound in CyveBex/IQZBaseProtocol.cs; nothing here names them.
 	[Protocol]
 	interface IQZBaseProtocol
 	{

@@ -1,4 +1,4 @@
-// Generated protocol interface for the native IQZRemoteServiceProtocol (definition: 001_CyveBex/src/IQZRemoteServiceProtocol.cs). The project's
+// Generated protocol interface for the native IQZRemoteServiceProtocol (definition: ApiDefinitions/IQZRemoteServiceProtocol.cs). The project's
 // files call no member through the interface: it only types the objects that conform.
 using System;
 using Foundation;

@@ -1,4 +1,4 @@
-// Generated protocol interface for the native IQZSessionControllerClientProtocol (definition: 001_CyveBex/src/ServerSession.g.cs). The project's
+// Generated protocol interface for the native IQZSessionControllerClientProtocol (definition: ApiDefinitions/ServerSession.g.cs). The project's
 // files call no member through the interface: it only types the objects that conform.
 using System;
 using Foundation;

@@ -1,4 +1,4 @@
-// Generated protocol interface for the native QZLorvatorConnectSuiteProtocol (members: 001_CyveBex/src/QZLorvatorConnectSuiteProtocolWrapper.cs). The project's
+// Generated protocol interface for the native QZLorvatorConnectSuiteProtocol (members: CyveBex/QZLorvatorConnectSuiteProtocolWrapper.cs). The project's
 // files call no member through the interface: it only types the objects that conform.
 using System;
 using Foundation;

@@ -1,4 +1,4 @@
-// Generated binding for the native QZAdvancedAnswer (definition: 001_CyveBex/src/Class1.cs), with the
+// Generated binding for the native QZAdvancedAnswer (definition: ApiDefinitions/QZAdvancedAnswer.cs), with the
 // members the project's files use.
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Generated binding for the native QZClickableView (definition: 001_CyveBex/src/QZClickableView.cs): the project's files
+// Generated binding for the native QZClickableView (definition: ApiDefinitions/QZClickableView.cs): the project's files
 // only use it by handle.
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Generated binding for the native QZExtendedMenuListItem (definition: 001_CyveBex/src/ApiDefinition.cs): the project's files
+// Generated binding for the native QZExtendedMenuListItem (definition: ApiDefinitions/ApiDefinition.cs): the project's files
 // only use it by handle.
 using System;
 using System.ComponentModel;

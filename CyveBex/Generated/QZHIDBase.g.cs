@@ -1,4 +1,4 @@
-// Generated binding for the native QZHIDBase (definition: 001_CyveBex/src/ApiDefinition.2.cs): the project's files
+// Generated binding for the native QZHIDBase (definition: ApiDefinitions/QZHIDBase.cs): the project's files
 // only use it by handle.
 using System;
 using System.ComponentModel;

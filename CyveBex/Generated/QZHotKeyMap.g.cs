@@ -1,4 +1,4 @@
-// Generated binding for the native QZHotKeyMap (definition: 001_CyveBex/src/QZHotKeyMap.cs): the project's files
+// Generated binding for the native QZHotKeyMap (definition: ApiDefinitions/QZHotKeyMap.cs): the project's files
 // only use it by handle.
 using System;
 using System.ComponentModel;

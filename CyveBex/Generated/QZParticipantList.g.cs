@@ -1,4 +1,4 @@
-// Generated binding for the native QZParticipantList (definition: 001_CyveBex/src/ParticipantList.cs): the project's files
+// Generated binding for the native QZParticipantList (definition: ApiDefinitions/ParticipantList.cs): the project's files
 // only use it by handle.
 using System;
 using System.ComponentModel;

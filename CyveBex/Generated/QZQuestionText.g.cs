@@ -1,4 +1,4 @@
-// Generated binding for the native QZQuestionText (definition: 001_CyveBex/src/QZQuestionText.cs): the
+// Generated binding for the native QZQuestionText (definition: ApiDefinitions/QZQuestionText.cs): the
 // project's files only pass it by handle.
 using System;
 using System.ComponentModel;

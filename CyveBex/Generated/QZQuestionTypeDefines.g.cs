@@ -1,4 +1,4 @@
-// Generated binding for the native QZQuestionTypeDefines (definition: 001_CyveBex/src/ApiDefinition.3.cs),
+// Generated binding for the native QZQuestionTypeDefines (definition: ApiDefinitions/QZQuestionTypeDefines.cs),
 // with the members the project's files use.
 using System;
 using System.ComponentModel;
