@@ -716,6 +716,12 @@ namespace CyveBex
                      );
             }
 
+            // Annotations of another kind, or that arrive with no tool connected, are dropped.
+            if (remoteServiceProxy == null || annotationInfo == null)
+            {
+                return;
+            }
+
             remoteServiceProxy.AnnotationReceivedFromCollaborationClient(annotationInfo);
         }
 

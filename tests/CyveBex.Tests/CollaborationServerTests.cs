@@ -100,7 +100,9 @@ public class CollaborationServerTests
         var connected = new TaskCompletionSource<ClientConnectedEventArgs>();
         var answered = new TaskCompletionSource<CollaborationEventArgs>();
         server.ClientConnected += (s, e) => connected.TrySetResult(e);
+        var annotated = new TaskCompletionSource<CollaborationEventArgs>();
         server.CollaborationEvent += (s, e) => answered.TrySetResult(e);
+        server.CollaborationEvent += (s, e) => { if (e.Value is AnnotationRectangle) annotated.TrySetResult(e); };
         server.Start();
         try
         {
@@ -113,6 +115,9 @@ public class CollaborationServerTests
                 p.Send("ClientAnswer", new { SlideNumber = 1, Answer = "A" });
                 Assert.True(answered.Task.Wait(5000));
                 Assert.Equal("A", ((ClientAnswer)answered.Task.Result.Value).Answer);
+                // with no presentation tool connected, the host drops an annotation and the server still re-raises it
+                p.Send("AnnotationReceivedFromClient", new { type = "rect" });
+                Assert.True(annotated.Task.Wait(5000));
             }
 
             new RemoteHost(server).StopCollaborationController();
