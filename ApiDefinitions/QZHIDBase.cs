@@ -78,7 +78,7 @@ namespace CyveBex
 
 	    // -(void)openSerialPort;
 	    [Export("openSerialPort")]
-	    nint OpenSerialPort { get; }
+	    void OpenSerialPort();
 
 	    // -(void)closeSerialPort;
 	    [Export("closeSerialPort")]
@@ -297,7 +297,7 @@ namespace CyveBex
 
 	    // -(void)sendQuestionInfoForRemoteID:(ushort)_remoteID index:(qbyte)_testIndex number:(nuint)_testNumber status:(qbyte)_status questionCount:(qbyte)_questionCount startingQuestion:(qbyte)_startingQuestionNumber types:(NSNumber**)_questionTypes;
 	    [Export("sendQuestionInfoForRemoteID:index:number:status:questionCount:startingQuestion:types:")]
-	    void SendQuestionInfoForRemoteID(ushort _remoteID, byte _testIndex, nuint _testNumber, byte _status, byte _questionCount, byte _startingQuestionNumber, NSNumber[] _questionTypes);
+	    void SendQuestionInfoForRemoteID(ushort _remoteID, byte _testIndex, nuint _testNumber, byte _status, byte _questionCount, byte _startingQuestionNumber, IntPtr _questionTypes);
 
 	    // -(void)handleTestQuestionTypeRequest:(NSData *)requestData;
 	    [Export("handleTestQuestionTypeRequest:")]
@@ -381,7 +381,7 @@ namespace CyveBex
 
 	    // -(void)sendQuestion:(ushort)qNum ofType:(byte)qType allowMultipleResponses:(bool)bRespondMultiple useQuestionText:(bool)useQuestionText;
 	    [Export("sendQuestion:ofType:allowMultipleResponses:useQuestionText:")]
-	    bool SendQuestion(ushort qNum, byte qType, bool bRespondMultiple, bool useQuestionText);
+	    void SendQuestion(ushort qNum, byte qType, bool bRespondMultiple, bool useQuestionText);
 
 	    // -(void)killAllRemotes;
 	    [Export("killAllRemotes")]

@@ -384,7 +384,8 @@ namespace CyveBex
 		public nint OpenSerialPort {
 			[Export ("openSerialPort")]
 			get {
-				return global::CyveBex.ApiDefinitions.Messaging.nint_objc_msgSend (Handle, Selector.GetHandle ("openSerialPort"));
+				// the protocol declares int32_t: only the low 32 bits are read, and widened with their sign
+				return global::CyveBex.ApiDefinitions.Messaging.int_objc_msgSend (Handle, Selector.GetHandle ("openSerialPort"));
 			}
 		}
 
